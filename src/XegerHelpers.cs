@@ -1,0 +1,18 @@
+/*
+ * Passes the Handlebars instance to the base class and tags these helpers with the Xeger category.
+ */
+using HandlebarsDotNet.Helpers.Enums;
+
+using HandlebarsDotNet;
+
+using HandlebarsDotNet.Helpers.Helpers;
+
+namespace HandlebarsDotNet.Helpers;
+
+public class XegerHelpers(IHandlebars context) : BaseHelpers(context)
+{
+    /// <summary>
+    /// Same value for every instance, whatever context it was built with.
+    /// </summary>
+    public Category Category => Category.Xeger;
+}
