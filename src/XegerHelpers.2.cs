@@ -8,7 +8,7 @@ using Fare;
 #pragma warning disable
 namespace HandlebarsDotNet.Helpers
 {
-    class XegerHelpers : BaseHelpers
+    partial class XegerHelpers : BaseHelpers
     {
         public XegerHelpers(IHandlebars context) : base(context)
         {

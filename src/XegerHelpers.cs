@@ -9,7 +9,7 @@ using HandlebarsDotNet.Helpers.Helpers;
 
 namespace HandlebarsDotNet.Helpers;
 
-public class XegerHelpers(IHandlebars context) : BaseHelpers(context)
+public partial class XegerHelpers : BaseHelpers
 {
     /// <summary>
     /// Same value for every instance, whatever context it was built with.

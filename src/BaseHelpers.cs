@@ -1,0 +1,6 @@
+namespace HandlebarsDotNet.Helpers.Helpers;
+
+public class BaseHelpers(IHandlebars context)
+{
+    public IHandlebars Context { get; } = context;
+}

@@ -1,0 +1,6 @@
+namespace HandlebarsDotNet.Helpers.Enums;
+
+public enum Category
+{
+    Xeger
+}
